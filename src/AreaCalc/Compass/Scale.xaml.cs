@@ -1,0 +1,18 @@
+using Microsoft.Maui.Controls;
+using CommunityToolkit.Maui.Extensions;
+using CommunityToolkit.Maui.Views;
+using Plugin.MauiMtAdmob;
+
+namespace AreaCalc.Compass;
+
+public partial class Scale : ContentPage
+{
+    public Scale()
+	{
+		// Builds the XAML tree; lbl, imgCM and imgInch are null before this.
+		InitializeComponent();
+	}
+	protected override void OnAppearing()
+	{
+	}
+}
