@@ -1,6 +1,4 @@
 using Microsoft.Maui.Controls;
-using CommunityToolkit.Maui.Extensions;
-using CommunityToolkit.Maui.Views;
 using AreaCalc.GPS;
 using AreaCalc.Helper;
 using AreaCalc.Compass;

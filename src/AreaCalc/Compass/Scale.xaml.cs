@@ -1,6 +1,4 @@
 using Microsoft.Maui.Controls;
-using CommunityToolkit.Maui.Extensions;
-using CommunityToolkit.Maui.Views;
 using Plugin.MauiMtAdmob;
 
 namespace AreaCalc.Compass;
