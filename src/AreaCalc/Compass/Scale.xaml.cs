@@ -1,5 +1,4 @@
 using Microsoft.Maui.Controls;
-using Plugin.MauiMtAdmob;
 
 namespace AreaCalc.Compass;
 

@@ -1,5 +1,3 @@
-using Microsoft.Maui.Maps.Handlers;
-
 namespace AreaCalc.Controls;
 
 public partial class LatLngPoint : ContentView

@@ -36,13 +36,13 @@ namespace AreaCalc.Controls
                 }
             }
         }
-        public void ShowMessage(string Message, bool isCustomAction, bool isError)
+        public void ShowMessage(string Message, bool msgtype = false, bool failed = true)
         {
             ISModel = false;
             lblMessage.Text = Message;
             this.IsVisible = true;
 
-            if (isError)
+            if (failed)
             {
                 lblHeader.Text = "Error";
             }
@@ -50,7 +50,7 @@ namespace AreaCalc.Controls
             {
                 lblHeader.Text = "Alert";
             }
-            if (isCustomAction)
+            if (msgtype)
             {
                 Action = 1;
             }

@@ -1,5 +1,4 @@
 using AreaCalc.Core;
-using AreaCalc.DataBase.ViewModel;
 using AreaCalc.Helper;
 
 namespace AreaCalc.GPS;

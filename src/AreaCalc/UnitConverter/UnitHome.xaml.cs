@@ -1,5 +1,6 @@
 using AreaCalc.Helper;
 using System.Collections.ObjectModel;
+using UnitConverterApp.Helper;
 
 namespace AreaCalc.UnitConverter;
 

@@ -1,6 +1,6 @@
 using AreaCalc.Controls;
 using AreaCalc.Helper;
-using AreaCalc.VolumeCalc.AppPages;
+using VolumeCalc.AppPages;
 using Microsoft.Maui.Controls.Xaml;
 using Color = Microsoft.Maui.Graphics.Color;
 using Path = System.IO.Path;

@@ -52,6 +52,11 @@ namespace UnitConverterApp.Helper
       /// </summary>
       public int BaseNum { get; set; }
 
+      /// <summary>
+      /// An area in this unit, filled by the app's area unit lists.
+      /// </summary>
+      public double Area { get; set; }
+
 
   }
 

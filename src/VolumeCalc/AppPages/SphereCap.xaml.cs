@@ -1,5 +1,3 @@
-using Android.Graphics;
-using AreaCalc.AppTheams;
 using AreaCalc.Controls;
 
 namespace VolumeCalc.AppPages;
