@@ -23,6 +23,8 @@ public class Application : MauiApplication
 {
     public Application(IntPtr handle, Android.Runtime.JniHandleOwnership ownership) : base(handle, ownership) { }
 
+    protected override MauiApp CreateMauiApp() => MauiProgram.CreateMauiApp();
+
     public override void OnCreate()
     {
         base.OnCreate();

@@ -5,6 +5,7 @@
 // location give what the start or a test feeds them.
 using System.Reflection;
 using Microsoft.Maui.ApplicationModel.Communication;
+using Microsoft.Maui.Controls.Internals;
 using Microsoft.Maui.Dispatching;
 
 namespace Stubs.Device;
@@ -18,9 +19,6 @@ public static class Phone
     public static FedAccelerometer Accelerometer { get; } = new();
     public static FedGeolocation Geolocation { get; } = new();
 
-    /// <summary>Raised when the app asks to end, as Application.Quit does.</summary>
-    public static event Action? Quit;
-
     public static void Install()
     {
         SetDefault(typeof(Microsoft.Maui.Storage.Preferences), Preferences);
@@ -30,16 +28,17 @@ public static class Phone
         SetDefault(typeof(Microsoft.Maui.Devices.Sensors.Accelerometer), Accelerometer);
         SetDefault(typeof(Microsoft.Maui.Devices.Sensors.Geolocation), Geolocation);
         DispatcherProvider.SetCurrent(new InlineDispatcher());
+        DependencyService.RegisterSingleton<IFontNamedSizeService>(new NamedSizes());
     }
 
-    /// <summary>Gives the application a handler that passes its request to end on to Quit.</summary>
-    public static void Attach(Application application) => application.Handler = new ApplicationHandler();
+    /// <summary>Gives the application a handler that calls quit when the app asks to end.</summary>
+    public static void Attach(Application application, Action quit) => application.Handler = new ApplicationHandler(quit);
 
     static void SetDefault(Type essentials, object implementation) =>
         essentials.GetMethod("SetDefault", BindingFlags.Static | BindingFlags.NonPublic)!
             .Invoke(null, new[] { implementation });
 
-    sealed class ApplicationHandler : IElementHandler
+    sealed class ApplicationHandler(Action quit) : IElementHandler
     {
         public object? PlatformView => null;
         public IElement? VirtualView { get; private set; }
@@ -52,8 +51,24 @@ public static class Phone
         public void Invoke(string command, object? args = null)
         {
             if (command == "Terminate")
-                Quit?.Invoke();
+                quit();
         }
+    }
+
+    /// <summary>Font sizes for XAML's size names, in points, as a phone's platform gives them.</summary>
+    sealed class NamedSizes : IFontNamedSizeService
+    {
+        public double GetNamedSize(NamedSize size, Type targetElementType, bool useOldSizes) => size switch
+        {
+            NamedSize.Micro => 10,
+            NamedSize.Caption => 12,
+            NamedSize.Medium => 17,
+            NamedSize.Large => 22,
+            NamedSize.Title => 24,
+            NamedSize.Header => 96,
+            NamedSize.Body or NamedSize.Subtitle => 16,
+            _ => 14,
+        };
     }
 
     /// <summary>Runs every action at once on the calling thread: the start and the tests have one thread.</summary>

@@ -52,8 +52,6 @@ public partial class MyFiles : ContentPage
         try
         {
             SavedData objSavedData = new SavedData();
-            // DeletedAreaObj is never assigned in this page, so a null here lands in the catch and
-            // shows the failure message.
             objSavedData.DeleteFileName(DeletedAreaObj.Areaname);
             lstArea = objSavedData.GetSavedArea();
             lstMyArea.ItemsSource = lstArea;
@@ -66,7 +64,9 @@ public partial class MyFiles : ContentPage
 
     void TapGestureDeleteArea_Tapped(object sender, EventArgs e)
     {
-        
+        // The button's BindingContext is the row's AreaData; it is deleted once confirmed.
+        DeletedAreaObj = (sender as ImageButton).BindingContext as AreaData;
+        DeleteAreaConfirmCtl.Show();
     }
 
     async void TapGestureReport_Tapped(object sender, EventArgs e)

@@ -55,11 +55,10 @@ public partial class cube : ContentPage
             // Space diagonal: sides 2, 3 and 6 give √49 = 7.
             d = Math.Sqrt(l * l + h * h + w * w);
 
-            // The "0,###" format rounds to whole numbers and groups thousands, so 1.2×1.2×1.2
-            // shows "2" and 12345.6 shows "12,346".
-            lblResult.Text = v.ToString("0,###");
-            lblArea.Text = sa.ToString("0,###");
-            lbldia.Text = d.ToString("0,###");
+            // At most three decimals, trailing zeros dropped: 1.2×1.2×1.2 shows "1.728".
+            lblResult.Text = v.ToString("0.###");
+            lblArea.Text = sa.ToString("0.###");
+            lbldia.Text = d.ToString("0.###");
         }
         catch
         {
