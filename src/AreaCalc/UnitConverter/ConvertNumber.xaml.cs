@@ -86,15 +86,12 @@ public partial class ConvertNumber : ContentPage
 
     private void Convert()
     {
-        double value = 0;
-        // Empty text fails to parse and leaves the previous list showing; Unfocused later restores
-        // "0".
-        if(Double.TryParse(txtValue.Text.Trim(),out value))
+        // Empty text leaves the previous list showing; Unfocused later restores "0".
+        if(!string.IsNullOrEmpty(txtValue.Text.Trim()))
         {
             var selectedUnit = picker.SelectedItem as UnitData;
-            // The filtered digits pass through double, so very long inputs lose precision before
-            // conversion.
-            var valueList = baseList.GetValueList(value.ToString(), selectedUnit);
+            // The filtered text goes as it is, so hexadecimal letters reach the list.
+            var valueList = baseList.GetValueList(txtValue.Text.Trim(), selectedUnit);
             listview.ItemsSource = valueList;
         }
 
