@@ -171,6 +171,7 @@ public class PrintingEmail : IEmail
 
 public class FedCompass : ICompass
 {
+    /// <summary>False stands for a phone without a compass.</summary>
     public bool IsSupported { get; set; } = true;
     public bool IsMonitoring { get; private set; }
     public event EventHandler<CompassChangedEventArgs>? ReadingChanged;
@@ -195,16 +196,12 @@ public class FedCompass : ICompass
 
 public class FedAccelerometer : IAccelerometer
 {
-    public bool IsSupported { get; set; } = true;
+    public bool IsSupported => true;
     public bool IsMonitoring { get; private set; }
     public event EventHandler<AccelerometerChangedEventArgs>? ReadingChanged;
     public event EventHandler? ShakeDetected { add { } remove { } }
 
-    public void Start(SensorSpeed sensorSpeed)
-    {
-        if (!IsSupported) throw new FeatureNotSupportedException();
-        IsMonitoring = true;
-    }
+    public void Start(SensorSpeed sensorSpeed) => IsMonitoring = true;
 
     public void Stop() => IsMonitoring = false;
 

@@ -22,6 +22,7 @@ public abstract class AppTest : IDisposable
         Phone.Launcher.Opened.Clear();
         Phone.Email.Composed.Clear();
         Phone.Geolocation.Location = null;
+        Phone.Compass.IsSupported = true;
         screen = Screen.Start();
     }
 

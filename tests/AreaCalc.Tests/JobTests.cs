@@ -62,6 +62,10 @@ public class JobTests : AppTest
 
         Run("back");
         Assert.False(Phone.Compass.IsMonitoring);
+
+        Phone.Compass.IsSupported = false;
+        Assert.Contains("Compass is not supported on this device.", Run("tap Compass"));
+        Assert.Equal("0° N", Text("lblHeading"));
     }
 
     [Fact]
