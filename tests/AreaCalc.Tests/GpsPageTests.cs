@@ -161,15 +161,4 @@ public class GpsPageTests : AppTest
         foreach (string shown in new[] { "Area Report", "Points Detail", "Side Length", "Hectare", "1.0015", "400.3", "Diagonal Dimenssions", "141.53" })
             Assert.Contains("(" + shown + ") Tj", text);
     }
-
-    [Fact]
-    public void CompassNamesTheDirectionAtItsBoundaries()
-    {
-        Run("tap Compass");
-        foreach (var (heading, name) in new[] { (22.4, "N"), (22.5, "NE"), (337.4, "NW"), (337.5, "N"), (359.9, "N"), (180, "S"), (-90, "W") })
-        {
-            screen.Run(FormattableString.Invariant($"compass {heading}"));
-            Assert.EndsWith(" " + name, Text("lblHeading"));
-        }
-    }
 }

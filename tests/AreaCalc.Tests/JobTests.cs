@@ -69,6 +69,17 @@ public class JobTests : AppTest
     }
 
     [Fact]
+    public void CompassNamesTheDirectionAtItsBoundaries()
+    {
+        Run("tap Compass");
+        foreach (var (heading, name) in new[] { (22.4, "N"), (22.5, "NE"), (337.4, "NW"), (337.5, "N"), (359.9, "N"), (180, "S"), (-90, "W") })
+        {
+            screen.Run(FormattableString.Invariant($"compass {heading}"));
+            Assert.EndsWith(" " + name, Text("lblHeading"));
+        }
+    }
+
+    [Fact]
     public void LevelerShowsTheTiltWhileShown()
     {
         Run("tap Leveler", "accel 0.5 0 0.8660254");
