@@ -70,8 +70,8 @@ public class Screen
                 (Map().Pins.FirstOrDefault(p => p.Label == words[1]) ?? throw new ArgumentException($"no pin {words[1]}")).Click();
                 break;
             case "move":
-                var region = Map().VisibleRegion;
-                Map().MoveToRegion(new MapSpan(new Location(Number(words[1]), Number(words[2])), region?.LatitudeDegrees ?? 0.01, region?.LongitudeDegrees ?? 0.01));
+                var map = Map();
+                map.MoveToRegion(new MapSpan(new Location(Number(words[1]), Number(words[2])), map.VisibleRegion?.LatitudeDegrees ?? 0.01, map.VisibleRegion?.LongitudeDegrees ?? 0.01));
                 break;
             case "compass":
                 Phone.Compass.Feed(Number(words[1]));

@@ -51,8 +51,10 @@ public partial class HomeMap : ContentPage
     /// </summary>
     readonly List<string> lstMapType = new List<string> { "Street", "Satellite", "Hybrid" };
     readonly MapFineExt mapFineExt = new MapFineExt();
-    List<PlaceObj> lstPlaces;
-    int areaUnit;
+    /// <summary>
+    /// The places to search, read once from the app's resources.
+    /// </summary>
+    static readonly List<PlaceObj> lstPlaces = LoadPlaces();
     #endregion
 
     #region Constructor
@@ -82,9 +84,6 @@ public partial class HomeMap : ContentPage
         pickerMapType.ItemsSource = lstMapType;
         pickerAreaUnit.ItemsSource = AreaUnits.GetList();
         pickerAreaUnit.ItemDisplayBinding = new Binding("UnitName");
-        lstPlaces = LoadPlaces();
-
-        areaUnit = GetSetting(KeyConstants.AREAUNIT);
         map.ChangeMapType();
 
         if (areaData != null)
@@ -137,6 +136,14 @@ public partial class HomeMap : ContentPage
         return n;
     }
 
+    /// <summary>
+    /// A point as ExtMap's pin list holds it: "lat,lng".
+    /// </summary>
+    static string ToPoint(double lat, double lng)
+    {
+        return string.Format("{0},{1}", lat, lng);
+    }
+
     static Location ToLocation(string latLng)
     {
         string[] parts = latLng.Split(',');
@@ -173,7 +180,7 @@ public partial class HomeMap : ContentPage
     /// </summary>
     void ShowArea()
     {
-        UnitData unit = AreaUnits.GetAreaList(double.Parse(map.GetArea()))[areaUnit];
+        UnitData unit = AreaUnits.GetAreaList(double.Parse(map.GetArea()))[GetSetting(KeyConstants.AREAUNIT)];
         map.lblArea.Text = unit.Area.ToString("0.##") + " " + unit.UnitName;
     }
 
@@ -187,7 +194,7 @@ public partial class HomeMap : ContentPage
 
     void Map_AddNewPin(object sender, MapTapEventArgs e)
     {
-        map.GetPins().Add(string.Format("{0},{1}", e.Position.Latitude, e.Position.Longitude));
+        map.GetPins().Add(ToPoint(e.Position.Latitude, e.Position.Longitude));
         DrawArea();
     }
 
@@ -199,7 +206,7 @@ public partial class HomeMap : ContentPage
 
     void Map_PinLocationChanged(object sender, MapTapEventArgs e)
     {
-        map.GetPins()[int.Parse(e.Tag) - 1] = string.Format("{0},{1}", e.NewPosition.Latitude, e.NewPosition.Longitude);
+        map.GetPins()[int.Parse(e.Tag) - 1] = ToPoint(e.NewPosition.Latitude, e.NewPosition.Longitude);
         DrawArea();
     }
 
@@ -513,7 +520,6 @@ public partial class HomeMap : ContentPage
         }
         Preferences.Default.Set(KeyConstants.AREAUNIT, pickerAreaUnit.SelectedIndex);
 
-        areaUnit = pickerAreaUnit.SelectedIndex;
         map.ChangeMapType();
         ShowArea();
         cntSettings.IsVisible = false;
