@@ -137,17 +137,17 @@ public partial class HomeMap : ContentPage
     }
 
     /// <summary>
-    /// A point as ExtMap's pin list holds it: "lat,lng".
+    /// A point as ExtMap's pin list holds it: "lat,lng", in the invariant culture.
     /// </summary>
     static string ToPoint(double lat, double lng)
     {
-        return string.Format("{0},{1}", lat, lng);
+        return string.Format(CultureInfo.InvariantCulture, "{0},{1}", lat, lng);
     }
 
     static Location ToLocation(string latLng)
     {
         string[] parts = latLng.Split(',');
-        return new Location(double.Parse(parts[0]), double.Parse(parts[1]));
+        return new Location(double.Parse(parts[0], CultureInfo.InvariantCulture), double.Parse(parts[1], CultureInfo.InvariantCulture));
     }
 
     /// <summary>

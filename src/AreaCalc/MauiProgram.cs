@@ -27,7 +27,7 @@ public static class MauiProgram
 
 #if DEBUG
 		builder.Logging.AddDebug();
-		builder.Logging.SetMinimumLevel(LogLevel.None);
+		builder.Logging.SetMinimumLevel(LogLevel.Debug);
 #endif
 		builder.Logging.AddDebug();
 		Microsoft.Maui.Handlers.PickerHandler.Mapper.AppendToMapping("NoUnderline", (handler, view) =>

@@ -240,14 +240,12 @@ public partial class Report : ContentPage
 
     double getDistance(string latLngA, string LatLngB)
     {
-        // double.Parse uses the current culture, so coordinates written with a '.' decimal
-        // separator can fail or parse wrongly on a device set to a locale that uses ',' for
-        // decimals.
-        double latA = double.Parse(latLngA.Split(',')[0]);
-        double lngA = double.Parse(latLngA.Split(',')[1]);
+        // The points are written with the invariant culture, so they are read back with it.
+        double latA = double.Parse(latLngA.Split(',')[0], CultureInfo.InvariantCulture);
+        double lngA = double.Parse(latLngA.Split(',')[1], CultureInfo.InvariantCulture);
 
-        double latB = double.Parse(LatLngB.Split(',')[0]);
-        double lngB = double.Parse(LatLngB.Split(',')[1]);
+        double latB = double.Parse(LatLngB.Split(',')[0], CultureInfo.InvariantCulture);
+        double lngB = double.Parse(LatLngB.Split(',')[1], CultureInfo.InvariantCulture);
 
         return GetDeviceInfo.GetDistanceBetweenPoints(latA, lngA, latB, lngB);
     }
@@ -262,11 +260,11 @@ public partial class Report : ContentPage
         string strAngle = "";
         try
         {
-            double latA = double.Parse(point1.Split(',')[0]);
-            double lngA = double.Parse(point1.Split(',')[1]);
+            double latA = double.Parse(point1.Split(',')[0], CultureInfo.InvariantCulture);
+            double lngA = double.Parse(point1.Split(',')[1], CultureInfo.InvariantCulture);
 
-            double latB = double.Parse(point2.Split(',')[0]);
-            double lngB = double.Parse(point2.Split(',')[1]);
+            double latB = double.Parse(point2.Split(',')[0], CultureInfo.InvariantCulture);
+            double lngB = double.Parse(point2.Split(',')[1], CultureInfo.InvariantCulture);
 
             // Standard forward-azimuth formula: y = sin(dLng)·cos(latB) and x =
             // cos(latA)·sin(latB) − sin(latA)·cos(latB)·cos(dLng). Atan2 picks the right quadrant,
@@ -447,8 +445,8 @@ public partial class Report : ContentPage
             overlayProgress.IsVisible = true;
             
          
-            // The PDF grids were filled while the HTML was built. Each export calls Headers.Add on
-            // them again, so a second export adds another header row to every grid.
+            // The PDF grids were filled while the HTML was built; each export sets their header
+            // row again in place of the last one.
             convertTOPdf();
             string filePath = GetDeviceInfo.GetPDFFilePath();
 
@@ -479,9 +477,10 @@ public partial class Report : ContentPage
         float width = page.GetClientSize().Width;
         float height = page.GetClientSize().Height;
         float headerheight = 80;
-        // One font stream is shared by every font made here and in DrawPageHeader; the resource
-        // name has to match the embedded resource exactly, or the stream is null.
-        Stream fontStream = typeof(MainPage).GetTypeInfo().Assembly.GetManifestResourceStream("AreaCalc.Resources.Raw.OpenSansRegularfont.ttf");
+        // One font stream is shared by every font made here and in DrawPageHeader, and closed when
+        // the export ends; the resource name has to match the embedded resource exactly, or the
+        // stream is null.
+        using Stream fontStream = typeof(MainPage).GetTypeInfo().Assembly.GetManifestResourceStream("AreaCalc.Resources.Raw.OpenSansRegularfont.ttf");
 
         PdfTrueTypeFont headerFont = new PdfTrueTypeFont(fontStream, 30);
         PdfTrueTypeFont arialRegularFont = new PdfTrueTypeFont(fontStream, 18);
@@ -708,10 +707,11 @@ public partial class Report : ContentPage
 
         int counter = 1;
         //Add points to grid
+        // Points are added to the grid here rather than during HTML building, so the rows of an
+        // earlier export are cleared first.
+        gridPoints.Rows.Clear();
         foreach (string position in listOfPoints)
         {
-            // Points are added to the grid here rather than during HTML building, so every export
-            // appends a further copy of every point row.
             AddPoints(counter.ToString(), position.Split(",")[0], position.Split(",")[1], gridPoints);
             counter++;
         }
@@ -719,6 +719,7 @@ public partial class Report : ContentPage
         //Declare pdfgrid
 
         PdfGrid pdfGrid = gridPoints;
+        pdfGrid.Headers.Clear();
         PdfGridRow header1 = pdfGrid.Headers.Add(1)[0];
         //Initialize and set header styles
         header1.Style.BackgroundBrush = new PdfSolidBrush(new PdfColor(68, 114, 196));
@@ -798,6 +799,7 @@ public partial class Report : ContentPage
 
         //Declare pdfgrid
         PdfGrid pdfGrid = gridSides;
+        pdfGrid.Headers.Clear();
         PdfGridRow header1 = pdfGrid.Headers.Add(1)[0];
         //Initialize and set header styles
         header1.Style.BackgroundBrush = new PdfSolidBrush(new PdfColor(68, 114, 196));
@@ -880,6 +882,7 @@ public partial class Report : ContentPage
 
         //Declare pdfgrid
         PdfGrid pdfGrid = gridArea;
+        pdfGrid.Headers.Clear();
         PdfGridRow header1 = pdfGrid.Headers.Add(1)[0];
         //Initialize and set header styles
         header1.Style.BackgroundBrush = new PdfSolidBrush(new PdfColor(68, 114, 196));
@@ -957,6 +960,7 @@ public partial class Report : ContentPage
 
         //Declare pdfgrid
         PdfGrid pdfGrid = gridPerimeter;
+        pdfGrid.Headers.Clear();
         PdfGridRow header1 = pdfGrid.Headers.Add(1)[0];
         //Initialize and set header styles
         header1.Style.BackgroundBrush = new PdfSolidBrush(new PdfColor(68, 114, 196));
@@ -1032,6 +1036,7 @@ public partial class Report : ContentPage
 
         //Declare pdfgrid
         PdfGrid pdfGrid = gridDiagnol;
+        pdfGrid.Headers.Clear();
         PdfGridRow header1 = pdfGrid.Headers.Add(1)[0];
         //Initialize and set header styles
         header1.Style.BackgroundBrush = new PdfSolidBrush(new PdfColor(68, 114, 196));

@@ -116,6 +116,8 @@ public class PdfGridRowCollection
         return added;
     }
 
+    public void Clear() => rows.Clear();
+
     public PdfGridRow this[int index] => rows[index];
     public int Count => rows.Count;
 }

@@ -1,3 +1,5 @@
+using System.Globalization;
+using System.Text.RegularExpressions;
 using AreaCalc.Helper;
 using Microsoft.Maui.Controls.Maps;
 using Stubs.Device;
@@ -119,6 +121,21 @@ public class GpsPageTests : AppTest
     [Fact]
     public void SavedAreasOpenReportAndDeleteAfterConfirming()
     {
+        // A phone whose decimal separator is a comma.
+        var culture = CultureInfo.CurrentCulture;
+        CultureInfo.CurrentCulture = new CultureInfo("de-DE");
+        try
+        {
+            SavedAreasOpenReportAndDelete();
+        }
+        finally
+        {
+            CultureInfo.CurrentCulture = culture;
+        }
+    }
+
+    void SavedAreasOpenReportAndDelete()
+    {
         Assert.Contains("You do not have any saved area.", Run("tap Saved Area"));
         new SavedData().SaveArea(new AreaData
         {
@@ -129,9 +146,12 @@ public class GpsPageTests : AppTest
         Assert.Contains("0: (markericon.png) | Field", Run("back", "tap Saved Area"));
         Run("row 0");
         Assert.Equal(3, Map.Pins.Count);
-        Assert.Equal("5007.56 Square Meter", Text("lblArea"));
+        Assert.Equal("5007,56 Square Meter", Text("lblArea"));
 
-        Assert.Contains("Point  | latitude  | longitudes", Run("back", "row 0 report"));
+        string report = Run("back", "row 0 report");
+        Assert.Contains("Point  | latitude  | longitudes", report);
+        Assert.Contains("3 |0.0009 |0.0009 |", report);
+        Assert.Contains("1,2 |100,08 |328,35 |90 |", report);
         Assert.IsType<Report>(screen.Page);
 
         Run("back", "row 0 delete", "tap No");
@@ -153,12 +173,16 @@ public class GpsPageTests : AppTest
         Assert.Contains("Perimeter (m) |400.3 |", report);
         Assert.Contains("1,3 |141.53 |464.35 |", report);
 
-        Run("tap Email PDF");
+        Run("tap Email PDF", "tap Email PDF");
         string pdf = GetDeviceInfo.GetPDFFilePath();
-        Assert.Equal(pdf, Assert.Single(Phone.Launcher.Opened));
+        Assert.Equal(new[] { pdf, pdf }, Phone.Launcher.Opened);
         string text = File.ReadAllText(pdf, System.Text.Encoding.Latin1);
         Assert.StartsWith("%PDF", text);
         foreach (string shown in new[] { "Area Report", "Points Detail", "Side Length", "Hectare", "1.0015", "400.3", "Diagonal Dimenssions", "141.53" })
             Assert.Contains("(" + shown + ") Tj", text);
+        // The second export lists each header and point once, as the first.
+        Assert.Single(Regex.Matches(text, @"\(Latitude\) Tj"));
+        Assert.Equal(2, Regex.Matches(text, @"\(Unit\) Tj").Count);
+        Assert.Equal(4, Regex.Matches(text, @"\(0\.0009\) Tj").Count);
     }
 }

@@ -129,6 +129,7 @@ public class JobTests : AppTest
     [InlineData(typeof(AreaCalc.Area.Circle2), "txtA 1", "lblArea", "3.141592654")]
     [InlineData(typeof(AreaCalc.Area.Hexgon2), "txtA 2", "lblArea", "10.392304845")]
     [InlineData(typeof(AreaCalc.Area.PentaGon2), "txtA 2", "lblPert", "10")]
+    [InlineData(typeof(AreaCalc.Area.PentaGon2), "txtA 2", "lblArea", "6.881909602")]
     [InlineData(typeof(AreaCalc.Area.Rhombus2), "txtA 3", "lblPrem", "12")]
     [InlineData(typeof(AreaCalc.Area.quadrilateral), "txtA 6;txtB 4", "lblArea", "12")]
     public void PagesWithoutATileCalculateThroughTheirOwnClass(Type page, string inputs, string result, string expected)

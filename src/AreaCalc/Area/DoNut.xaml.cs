@@ -28,6 +28,11 @@ public partial class DoNut : ContentPage {
 			double ir;
 			try { ir = double.Parse(iRadius); } catch { overlayMessage.ShowMessage("Enter valid radius (r).", false, true); return; }
 
+			if (r < ir) {
+				overlayMessage.ShowMessage("Outer radius must be greater than inner radius.", false, true);
+				return;
+			}
+
 			// Calculation
 			double ans = Math.PI * (r * r - ir * ir);
 

@@ -28,7 +28,7 @@ public partial class PentaGon2 : ContentPage
             try {  A = double.Parse(sA); } catch { overlayMessage.ShowMessage("Enter valid side(a).", false, true); return; }
 
 
-            double area = ((Math.Sqrt(28 + (12 * Math.Sqrt(5)))) * A * A) / 4;
+            double area = ((Math.Sqrt(25 + (10 * Math.Sqrt(5)))) * A * A) / 4;
             // "0.#########" keeps up to nine decimals and drops trailing zeros, so 10.0 prints as
             // "10".
             lblArea.Text = area.ToString("0.#########");

@@ -2,6 +2,7 @@ using AreaCalc.Controls;
 using AreaCalc.Helper;
 using Microsoft.Maui.Controls.Xaml;
 using System.Collections.ObjectModel;
+using System.Globalization;
 #pragma warning disable 
 namespace AreaCalc.GPS;
 [XamlCompilation(XamlCompilationOptions.Compile)]
@@ -77,9 +78,9 @@ public partial class MyFiles : ContentPage
 
         foreach (LatLng objLatLng in objArea.Pins)
         {
-            // Each point becomes "lat,lng" with the current culture, so a comma decimal separator
-            // would add extra commas to the pair.
-            lstLatLang.Add(string.Format("{0},{1}", objLatLng.Lat, objLatLng.Lng));
+            // Each point becomes "lat,lng" with the invariant culture, so a comma decimal separator
+            // adds no extra commas to the pair.
+            lstLatLang.Add(string.Format(CultureInfo.InvariantCulture, "{0},{1}", objLatLng.Lat, objLatLng.Lng));
         }
 
         Calculations objCalc = new Calculations();

@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Globalization;
 
 namespace AreaCalc.Helper
 {
@@ -11,8 +12,8 @@ namespace AreaCalc.Helper
 
         /// <summary>
         /// The area in square metres of the closed outline through the points, each "lat,lng" in
-        /// degrees, on a spherical earth. Fewer than three points enclose nothing and give 0. The
-        /// text is in the current culture, as double.Parse reads it back.
+        /// degrees in the invariant culture, on a spherical earth. Fewer than three points enclose
+        /// nothing and give 0. The text is in the current culture, as double.Parse reads it back.
         /// </summary>
         public string GetArea(List<string> points)
         {
@@ -24,10 +25,10 @@ namespace AreaCalc.Helper
             {
                 string[] a = points[i].Split(',');
                 string[] b = points[(i + 1) % points.Count].Split(',');
-                double latA = ToRadians(double.Parse(a[0]));
-                double latB = ToRadians(double.Parse(b[0]));
-                double lngA = ToRadians(double.Parse(a[1]));
-                double lngB = ToRadians(double.Parse(b[1]));
+                double latA = ToRadians(double.Parse(a[0], CultureInfo.InvariantCulture));
+                double latB = ToRadians(double.Parse(b[0], CultureInfo.InvariantCulture));
+                double lngA = ToRadians(double.Parse(a[1], CultureInfo.InvariantCulture));
+                double lngB = ToRadians(double.Parse(b[1], CultureInfo.InvariantCulture));
 
                 // Each edge adds the signed area of the strip between it and the equator.
                 sum += (lngB - lngA) * (2 + Math.Sin(latA) + Math.Sin(latB));

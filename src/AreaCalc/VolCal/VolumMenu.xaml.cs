@@ -90,7 +90,7 @@ public partial class VolumMenu : ContentPage
     private async void CardCtlConeTruncated_ClickEvent(object sender, EventArgs e)
     {
         var page = new VolumeCalc.AppPages.ConeTruncated()
-        { Title = "Cone", BackgroundColor = MyColor.White };
+        { Title = "Truncated cone", BackgroundColor = MyColor.White };
 
         await Navigation.PushAsync(page);
     }
