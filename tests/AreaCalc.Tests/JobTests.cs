@@ -51,6 +51,9 @@ public class JobTests : AppTest
         Assert.Contains("0: Decimal | 255", shown);
         Assert.Contains("1: binary | 11111111", shown);
         Assert.Contains("2: octal | 377", shown);
+
+        Assert.Contains("1: binary | 10000000000000000000", Run("pick picker 0", "type txtValue 524288"));
+        Assert.Contains("0: Decimal | 524288", Run("pick picker 1", "type txtValue 10000000000000000000"));
     }
 
     [Fact]

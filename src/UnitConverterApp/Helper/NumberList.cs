@@ -1,5 +1,6 @@
 using System;
 using System.Collections.ObjectModel;
+using System.Numerics;
 
 namespace UnitConverterApp.Helper
 {
@@ -54,15 +55,16 @@ namespace UnitConverterApp.Helper
         private int ConvertToBaseLocal(int subid, string valInput, int baseNumber)
         {
            
-            // Hex text cannot go through Convert.ToInt32, so ID 4 parses later instead.
-            int val = subid == 4 ? 0 : Convert.ToInt32(valInput);
+            // Hex text cannot go through BigInteger.Parse, so ID 4 parses later instead. The digits
+            // are read as one decimal number, so the 31 binary digits of a large int fit.
+            BigInteger val = subid == 4 ? 0 : BigInteger.Parse(valInput);
             int decValue = 0;
 
             int baseValue = 0;
 
             if (subid == 1)
             {
-                return val;
+                return (int)val;
             }
 
             if(subid== 4)
@@ -78,7 +80,7 @@ namespace UnitConverterApp.Helper
                 // Each decimal digit is weighted by a power of 2: 101 gives 1 + 0 + 4 = 5.
                 while (val > 0)
                 {
-                    int tempD = val % 10;
+                    int tempD = (int)(val % 10);
                     val = val / 10;
                     decValue += tempD * Convert.ToInt32(Math.Pow(2, baseValue));
                     baseValue++;
@@ -90,7 +92,7 @@ namespace UnitConverterApp.Helper
                 // + 8 = 15.
                 while (val > 0)
                 {
-                    int tempD = val % 10;
+                    int tempD = (int)(val % 10);
                     val = val / 10;
                     decValue += tempD * Convert.ToInt32(Math.Pow(baseNumber, baseValue));
                     baseValue++;
@@ -125,7 +127,7 @@ namespace UnitConverterApp.Helper
                 return val.ToString("X");
             }
 
-            Int64 decValue = 0;
+            BigInteger decValue = 0;
             int baseValue = 0;
          
             {
@@ -134,8 +136,8 @@ namespace UnitConverterApp.Helper
                 {
                     int remTemp = val % baseNumber;
                     val = val / baseNumber;
-                    // Digits are kept as a long, so long binary outputs grow past int range.
-                    decValue +=Convert.ToInt64( remTemp *Math.Pow(10,baseValue));
+                    // Digits are kept as a BigInteger, so the 31 binary digits of a large int fit.
+                    decValue += remTemp * BigInteger.Pow(10, baseValue);
                     baseValue++;
                 }
             }
