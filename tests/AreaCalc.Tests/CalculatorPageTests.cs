@@ -38,7 +38,7 @@ public class CalculatorPageTests : AppTest
     [InlineData("Cylinder", "txtRadius 2;txtHeight 3", "37.699")]
     [InlineData("Hollow Cylinder", "txtRadius 3;txtInnerRadius 2;txtHeight 1", "15.708")]
     [InlineData("Filled Cylinder", "txtRadius 2;txtLength 3;txtDepth 2", "18.85")]
-    [InlineData("Barrel", "txtBase 2;txtwidth 3;txtHeight 4", "23.038")]
+    [InlineData("Barrel", "txtBase 2;txtwidth 3;txtHeight 4", "92.153")]
     [InlineData("Cone", "txtRadius 3;txtHeight 4", "37.699")]
     [InlineData("Truncated cone", "txtRadius 2;txtLength 1;txtHeight 3", "21.991")]
     [InlineData("Cube", "txtLength 2", "8")]
@@ -56,5 +56,11 @@ public class CalculatorPageTests : AppTest
     public void VolumePagesCalculate(string card, string inputs, string expected)
     {
         Assert.Equal(expected, Calculate("Volume/" + card, inputs, "lblResult"));
+    }
+
+    [Fact]
+    public void FrustumPyramidSideWithTheLargerBaseOnTop()
+    {
+        Assert.Equal("4.123", Calculate("Volume/Frustum Pyramid", "txtBase 1;txtwidth 9;txtHeight 1", "lblArea"));
     }
 }

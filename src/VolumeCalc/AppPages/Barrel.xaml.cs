@@ -74,7 +74,7 @@ public partial class Barrel : ContentPage
 			}
 
 			// In the formula below, width (r2) counts twice against basee (r1). For example, h=12,
-			// r2=1, r1=1 gives 3π, which is shown as "9.425".
+			// r2=1, r1=1 gives 12π, which is shown as "37.699".
 			double height = 0.0;
 			try
 			{
@@ -88,8 +88,8 @@ public partial class Barrel : ContentPage
 			}
 
 			//Perform Calculation
-			//V = Pi x h(2R^2 + r^2)/12 
-			double result = (Math.PI* height*(2*width * width + basee * basee)) / 12;
+			//V = Pi x h(2R^2 + r^2)/3 
+			double result = (Math.PI* height*(2*width * width + basee * basee)) / 3;
 
 
 			//Show Result

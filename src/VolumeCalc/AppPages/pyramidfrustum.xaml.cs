@@ -86,7 +86,7 @@ namespace VolumeCalc.AppPages
 
                 // Perform your calculation
                 double volume = (valheightlength * (valsidelength + valbaseheightlength + Math.Sqrt(valsidelength * valbaseheightlength)) / 3);
-                double lateralside = Math.Sqrt(valheightlength * valheightlength + (valsidelength / 2 - valbaseheightlength / 2));
+                double lateralside = Math.Sqrt(valheightlength * valheightlength + Math.Pow(valsidelength / 2 - valbaseheightlength / 2, 2));
 
                 // Update the label
                 lblResult.Text = volume.ToString("0.###");
